@@ -17,7 +17,7 @@ public class GameManager : MonoBehaviour
     {
         // Rebuilt from answers on every Start; being static, the list is shared by all GameManager
         // instances.
-        untoldAnswers = new List<Answer>(answers.ToList<Answer>());
+        untoldAnswers = answers.ToList();
         SetCurrentAnswer();
     }
 
