@@ -25,8 +25,8 @@ public class GameManager : MonoBehaviour
     {
         // Range is exclusive of Count, so any index is valid; an empty list gives index 0 and
         // indexing throws.
-        int questionIndex = Random.Range(0, untoldAnswers.Count);
-        currentAnswer = untoldAnswers[questionIndex];
+        int answerIndex = Random.Range(0, untoldAnswers.Count);
+        currentAnswer = untoldAnswers[answerIndex];
         
         factText.text = currentAnswer.fact;
     }
