@@ -7,9 +7,9 @@ public class WaitAd : MonoBehaviour
     public void Start()
     {
         Advertisement.Initialize("YOUR_OTHER_UNITY_ADS_GAME_ID", false);
-        StartCoroutine(ShowAdWhenReady());
+        StartCoroutine(ShowAdAfterDelay());
     }
-    IEnumerator ShowAdWhenReady()
+    IEnumerator ShowAdAfterDelay()
     {
         // Shows after a fixed five seconds without checking IsReady first.
         yield return new WaitForSeconds(5);
